@@ -1,0 +1,11 @@
+using System.Collections.ObjectModel;
+
+namespace AlbeLio.Reg
+{
+    public class ReadOnlyCandidateCollection : ReadOnlyCollection<Candidate>
+    {
+        public ReadOnlyCandidateCollection(CandidateCollection sourceList) : base(sourceList)
+        {
+        }
+    }
+}

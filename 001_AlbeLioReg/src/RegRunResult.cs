@@ -1,0 +1,8 @@
+namespace AlbeLio.Reg
+{
+    public enum RegRunResult
+    {
+        CandidateSelected,
+        InputRequired
+    }
+}
