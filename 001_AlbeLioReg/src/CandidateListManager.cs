@@ -70,7 +70,7 @@ namespace AlbeLio.Reg
             int rejectedCount = this.RejectedCandidates.Count;
 
             int numberOfSlots = activeCount + this.ReintroductionFactor;
-            int slotSelected = this.randomizer.Next(1, numberOfSlots);
+            int slotSelected = this.randomizer.Next(1, numberOfSlots + 1);
 
             if (slotSelected <= activeCount)
             {

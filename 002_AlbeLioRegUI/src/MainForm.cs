@@ -244,7 +244,7 @@ Simply drag the item you would like to reintroduce back into the Active Candidat
 			RegRunResult obj = candidateManager.Run();
 			BindData();
 			btnRun.Enabled = false;
-			if (obj == RegRunResult.SelectionMade)
+			if (obj == RegRunResult.CandidateSelected)
 			{
 				ShowMessageBox(string.Format(CultureInfo.CurrentCulture, STR_CandidateSelected, candidateManager.SelectedCandidate.Name), STR_Caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
 			}
