@@ -69,6 +69,11 @@ namespace AlbeLio.Reg
             int activeCount = this.ActiveCandidates.Count;
             int rejectedCount = this.RejectedCandidates.Count;
 
+            if (activeCount < 2)
+            {
+                return;
+            }
+
             int numberOfSlots = activeCount + this.ReintroductionFactor;
             int slotSelected = this.randomizer.Next(1, numberOfSlots + 1);
 

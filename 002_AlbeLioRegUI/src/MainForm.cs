@@ -183,7 +183,10 @@ Simply drag the item you would like to reintroduce back into the Active Candidat
 
 		private void AddCandidate()
 		{
-			candidateManager.AllCandidates.Add(txtNewCandidate.Text);
+			if (txtNewCandidate.Text.Length != 0)
+			{
+				candidateManager.AllCandidates.Add(txtNewCandidate.Text);
+			}
 			BindData();
 			txtNewCandidate.Focus();
 		}

@@ -37,6 +37,16 @@ namespace AlbeLio.Reg.Tests
         }
 
         [Fact]
+        public void RunWithFewerThanTwoCandidatesEnds()
+        {
+            Assert.Equal(RegRunResult.InputRequired, Manager(2, 0).Run());
+
+            CandidateListManager manager = Manager(1, 1);
+            Assert.Equal(RegRunResult.CandidateSelected, manager.Run());
+            Assert.Equal("A", manager.SelectedCandidate.Name);
+        }
+
+        [Fact]
         public void ReintroducingARejectedCandidateRunsOnToASelection()
         {
             CandidateListManager manager = Manager(1, 10);
