@@ -31,9 +31,9 @@ namespace AlbeLio.Reg
 
         public bool Contains(string candidateName)
         {
-            foreach (Candidate r in this)
+            foreach (Candidate candidate in this)
             {
-                if (r.Name == candidateName)
+                if (candidate.Name == candidateName)
                 {
                     return true;
                 }
@@ -44,11 +44,11 @@ namespace AlbeLio.Reg
         private ReadOnlyCandidateCollection GetList(bool rejected)
         {
             CandidateCollection list = new CandidateCollection();
-            foreach (Candidate r in this)
+            foreach (Candidate candidate in this)
             {
-                if (r.Rejected == rejected)
+                if (candidate.Rejected == rejected)
                 {
-                    list.Add(r);
+                    list.Add(candidate);
                 }
             }
             return new ReadOnlyCandidateCollection(list);
