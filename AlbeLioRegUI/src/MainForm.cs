@@ -11,7 +11,7 @@ namespace AlbeLio.Reg.UI
 	/// </summary>
 	public partial class MainForm : Form
 	{
-		// Resouces
+		// Resources
 
 		private const string STR_Caption = "REG - Making Your Mind Up!";
 		private const string STR_CandidateSelected = @"REG has selected '{0}'
@@ -50,8 +50,7 @@ Simply drag the item you would like to reintroduce back into the Active Candidat
 
 		private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			DialogResult temp = ShowMessageBox(STR_ConfirmClose, STR_Caption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-			if (temp == DialogResult.No)
+			if (ShowMessageBox(STR_ConfirmClose, STR_Caption, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
 			{
 				// Answering No keeps the form open.
 				e.Cancel = true;
@@ -102,8 +101,7 @@ Simply drag the item you would like to reintroduce back into the Active Candidat
 
 		private void lbxActiveCandidates_DragDrop(object sender, DragEventArgs e)
 		{
-			Candidate temp = (Candidate)e.Data.GetData(TYP_Candidate);
-			ReactivateCandidate(temp);
+			ReactivateCandidate((Candidate)e.Data.GetData(TYP_Candidate));
 		}
 
 		private void lbxInitialCandidates_KeyDown(object sender, KeyEventArgs e)
@@ -118,11 +116,11 @@ Simply drag the item you would like to reintroduce back into the Active Candidat
 		{
 			if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Left)
 			{
-				Candidate temp = (Candidate)lbxRejectedCandidates.SelectedItem;
+				Candidate candidate = (Candidate)lbxRejectedCandidates.SelectedItem;
 				// SelectedItem is null while the list is unselectable or nothing is picked.
-				if (temp != null)
+				if (candidate != null)
 				{
-					ReactivateCandidate(temp);
+					ReactivateCandidate(candidate);
 				}
 			}
 		}
@@ -132,7 +130,7 @@ Simply drag the item you would like to reintroduce back into the Active Candidat
 			if (lbxRejectedCandidates.SelectedItem != null)
 			{
 				// Dragging starts only if a rejected item is already selected.
-				lbxRejectedCandidates.DoDragDrop((Candidate)lbxRejectedCandidates.SelectedItem, DragDropEffects.All);
+				lbxRejectedCandidates.DoDragDrop(lbxRejectedCandidates.SelectedItem, DragDropEffects.All);
 			}
 		}
 
@@ -203,9 +201,9 @@ Simply drag the item you would like to reintroduce back into the Active Candidat
 			rejectedCandidatesBindingSource.DataSource = candidateManager.RejectedCandidates;
 		}
 
-		private void ReactivateCandidate(Candidate obj)
+		private void ReactivateCandidate(Candidate candidate)
 		{
-			obj.Rejected = false;
+			candidate.Rejected = false;
 			// Turns selection off before the rerun so a second item cannot be brought back from
 			// the same prompt.
 			lbxRejectedCandidates.SelectionMode = SelectionMode.None;
@@ -244,10 +242,10 @@ Simply drag the item you would like to reintroduce back into the Active Candidat
 			// Candidates cannot be edited once a run starts; Reset enables editing and the Run
 			// button again.
 			candidateGroup.Enabled = false;
-			RegRunResult obj = candidateManager.Run();
+			RegRunResult result = candidateManager.Run();
 			BindData();
 			btnRun.Enabled = false;
-			if (obj == RegRunResult.CandidateSelected)
+			if (result == RegRunResult.CandidateSelected)
 			{
 				ShowMessageBox(string.Format(CultureInfo.CurrentCulture, STR_CandidateSelected, candidateManager.SelectedCandidate.Name), STR_Caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
 			}
@@ -281,7 +279,7 @@ Simply drag the item you would like to reintroduce back into the Active Candidat
 			return MessageBox.Show(this, text, caption, buttons, icon);
 		}
 
-		#region Testgin REG
+		#region Testing REG
 
 		private void AddTestCandidates()
 		{
